@@ -491,8 +491,8 @@ namespace WindowsFormsApplication_AirSet
             }
         }
         /// <summary>
-        /// After clamping, a changed value fires MaxLev_set_ValueChanged, which can still raise the
-        /// maximum to match the current minimum.
+        /// After clamping, a minimum above the loaded maximum is first lowered to it, so that
+        /// MaxLev_set_ValueChanged keeps the device value instead of raising it to the old minimum.
         /// </summary>
         public void ResetMaxLevSet(decimal val)
         {
@@ -504,6 +504,10 @@ namespace WindowsFormsApplication_AirSet
             {
                 val = MaxLev_set.Minimum;
             }
+            if (val < MinLev_set.Value)
+            {
+                MinLev_set.Value = val;
+            }
             try
             {
                 MaxLev_set.Value = val;
@@ -514,8 +518,8 @@ namespace WindowsFormsApplication_AirSet
             }
         }
         /// <summary>
-        /// After clamping, a changed value fires MinLev_set_ValueChanged, which can still lower the
-        /// minimum to match the current maximum.
+        /// After clamping, a maximum below the loaded minimum is first raised to it, so that
+        /// MinLev_set_ValueChanged keeps the device value instead of lowering it to the old maximum.
         /// </summary>
         public void ResetMinLevSet(decimal val)
         {
@@ -526,6 +530,10 @@ namespace WindowsFormsApplication_AirSet
             if (val < MinLev_set.Minimum)
             {
                 val = MinLev_set.Minimum;
+            }
+            if (val > MaxLev_set.Value)
+            {
+                MaxLev_set.Value = val;
             }
             try
             {

@@ -147,17 +147,29 @@ namespace WindowsFormsApplication_AirSet.Tests
         {
             var max = Find<NumericUpDown>("MaxLev_set");
             var min = Find<NumericUpDown>("MinLev_set");
-            form.ResetMinLevSet(200);
-            form.ResetMaxLevSet(100);
+            // A user's edit is held in order by the other box.
+            min.Value = 200;
+            max.Value = 100;
             Assert.Equal(200, max.Value);
             Assert.Equal("[78.74%]", Text("lab_MaxLevSet"));
 
-            form.ResetMinLevSet(50);
-            form.ResetMaxLevSet(127);
+            min.Value = 50;
+            max.Value = 127;
             Assert.Equal("[50.00%]", Text("lab_MaxLevSet"));
-            form.ResetMinLevSet(150);
+            min.Value = 150;
             Assert.Equal(127, min.Value);
             Assert.Equal("[50.00%]", Text("lab_MinLevSet"));
+
+            // A device's levels are kept, whichever of the two is loaded first.
+            form.ResetMaxLevSet(100);
+            form.ResetMinLevSet(50);
+            Assert.Equal(100, max.Value);
+            Assert.Equal(50, min.Value);
+            form.ResetMinLevSet(200);
+            form.ResetMaxLevSet(254);
+            Assert.Equal(200, min.Value);
+            Assert.Equal(254, max.Value);
+            Assert.Equal("[78.74%]", Text("lab_MinLevSet"));
         }
 
         [Fact]
