@@ -125,7 +125,6 @@ namespace WindowsFormsApplication_AirSet.Tests
         [Fact]
         public void ResetSetCallsLoadClampedDeviceValues()
         {
-            // The minimum level comes before the maximum so that the two never cross.
             var calls = new (string Box, Action<decimal> Reset)[]
             {
                 ("Vout_set", form.ResetVoutSet), ("Freq_set", form.ResetFreqSet),
