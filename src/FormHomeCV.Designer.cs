@@ -29,25 +29,25 @@ namespace WindowsFormsApplication_AirSet
             this.rTS_OTP = new Telerik.WinControls.UI.RadToggleSwitch();
             this.rTS_CLO = new Telerik.WinControls.UI.RadToggleSwitch();
             this.rBt_Dim_TMR = new System.Windows.Forms.RadioButton();
-            this.lab_Frm_Home_IOUT_mA = new System.Windows.Forms.Label();
+            this.lab_VoutReadVdc = new System.Windows.Forms.Label();
             this.lab_Dim_Mode = new System.Windows.Forms.Label();
-            this.lab_Iout_Read = new System.Windows.Forms.Label();
-            this.lab_Op_Current = new System.Windows.Forms.Label();
+            this.lab_Vout_Read = new System.Windows.Forms.Label();
+            this.lab_Op_Volt_Set = new System.Windows.Forms.Label();
             this.lab_OTP_En = new System.Windows.Forms.Label();
             this.lab_CLO_En = new System.Windows.Forms.Label();
-            this.lab_Curr_Range = new System.Windows.Forms.Label();
-            this.lab_Iout_Range = new System.Windows.Forms.Label();
-            this.lab_Set_Curr = new System.Windows.Forms.Label();
-            this.lab_Home_mA = new System.Windows.Forms.Label();
+            this.lab_Settable_Volt_Range = new System.Windows.Forms.Label();
+            this.lab_Vout_Range = new System.Windows.Forms.Label();
+            this.lab_Reset_Volt = new System.Windows.Forms.Label();
+            this.lab_VoutRangeVdc = new System.Windows.Forms.Label();
             this.Vout_set = new System.Windows.Forms.NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.lab_Fw_Rev = new System.Windows.Forms.Label();
-            this.lab_FreqReadVdc = new System.Windows.Forms.Label();
+            this.lab_FreqReadHz = new System.Windows.Forms.Label();
             this.lab_Freq_Read = new System.Windows.Forms.Label();
-            this.lab_Watt = new System.Windows.Forms.Label();
+            this.lab_FreqRangeHz = new System.Windows.Forms.Label();
             this.lab_Freq_Range = new System.Windows.Forms.Label();
-            this.lab_Op_Pwr = new System.Windows.Forms.Label();
-            this.lab_Op_Volt = new System.Windows.Forms.Label();
+            this.lab_Op_Freq_Range = new System.Windows.Forms.Label();
+            this.lab_Op_Freq_Set = new System.Windows.Forms.Label();
             this.lab_Model_Name = new System.Windows.Forms.Label();
             this.drv_name = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -265,15 +265,15 @@ namespace WindowsFormsApplication_AirSet
             this.rBt_Dim_TMR.UseVisualStyleBackColor = true;
             this.rBt_Dim_TMR.Visible = false;
             // 
-            // lab_Frm_Home_IOUT_mA
+            // lab_VoutReadVdc
             // 
-            this.lab_Frm_Home_IOUT_mA.AutoSize = true;
-            this.lab_Frm_Home_IOUT_mA.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Frm_Home_IOUT_mA.Location = new System.Drawing.Point(232, 65);
-            this.lab_Frm_Home_IOUT_mA.Name = "lab_Frm_Home_IOUT_mA";
-            this.lab_Frm_Home_IOUT_mA.Size = new System.Drawing.Size(37, 20);
-            this.lab_Frm_Home_IOUT_mA.TabIndex = 125;
-            this.lab_Frm_Home_IOUT_mA.Text = " Vdc";
+            this.lab_VoutReadVdc.AutoSize = true;
+            this.lab_VoutReadVdc.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_VoutReadVdc.Location = new System.Drawing.Point(232, 65);
+            this.lab_VoutReadVdc.Name = "lab_VoutReadVdc";
+            this.lab_VoutReadVdc.Size = new System.Drawing.Size(37, 20);
+            this.lab_VoutReadVdc.TabIndex = 125;
+            this.lab_VoutReadVdc.Text = " Vdc";
             // 
             // lab_Dim_Mode
             // 
@@ -286,25 +286,25 @@ namespace WindowsFormsApplication_AirSet
             this.lab_Dim_Mode.Text = "Dimming Mode:";
             this.lab_Dim_Mode.Visible = false;
             // 
-            // lab_Iout_Read
+            // lab_Vout_Read
             // 
-            this.lab_Iout_Read.AutoSize = true;
-            this.lab_Iout_Read.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Iout_Read.Location = new System.Drawing.Point(200, 65);
-            this.lab_Iout_Read.Name = "lab_Iout_Read";
-            this.lab_Iout_Read.Size = new System.Drawing.Size(34, 20);
-            this.lab_Iout_Read.TabIndex = 124;
-            this.lab_Iout_Read.Text = "24.0";
+            this.lab_Vout_Read.AutoSize = true;
+            this.lab_Vout_Read.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Vout_Read.Location = new System.Drawing.Point(200, 65);
+            this.lab_Vout_Read.Name = "lab_Vout_Read";
+            this.lab_Vout_Read.Size = new System.Drawing.Size(34, 20);
+            this.lab_Vout_Read.TabIndex = 124;
+            this.lab_Vout_Read.Text = "24.0";
             // 
-            // lab_Op_Current
+            // lab_Op_Volt_Set
             // 
-            this.lab_Op_Current.AutoSize = true;
-            this.lab_Op_Current.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Op_Current.Location = new System.Drawing.Point(50, 65);
-            this.lab_Op_Current.Name = "lab_Op_Current";
-            this.lab_Op_Current.Size = new System.Drawing.Size(114, 20);
-            this.lab_Op_Current.TabIndex = 123;
-            this.lab_Op_Current.Text = "Output Voltage Set:";
+            this.lab_Op_Volt_Set.AutoSize = true;
+            this.lab_Op_Volt_Set.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Op_Volt_Set.Location = new System.Drawing.Point(50, 65);
+            this.lab_Op_Volt_Set.Name = "lab_Op_Volt_Set";
+            this.lab_Op_Volt_Set.Size = new System.Drawing.Size(114, 20);
+            this.lab_Op_Volt_Set.TabIndex = 123;
+            this.lab_Op_Volt_Set.Text = "Output Voltage Set:";
             // 
             // lab_OTP_En
             // 
@@ -328,45 +328,45 @@ namespace WindowsFormsApplication_AirSet
             this.lab_CLO_En.Text = "Constant Lumen:";
             this.lab_CLO_En.Visible = false;
             // 
-            // lab_Curr_Range
+            // lab_Settable_Volt_Range
             // 
-            this.lab_Curr_Range.AutoSize = true;
-            this.lab_Curr_Range.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Curr_Range.Location = new System.Drawing.Point(50, 90);
-            this.lab_Curr_Range.Name = "lab_Curr_Range";
-            this.lab_Curr_Range.Size = new System.Drawing.Size(141, 20);
-            this.lab_Curr_Range.TabIndex = 110;
-            this.lab_Curr_Range.Text = "Settable Voltage Range:";
+            this.lab_Settable_Volt_Range.AutoSize = true;
+            this.lab_Settable_Volt_Range.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Settable_Volt_Range.Location = new System.Drawing.Point(50, 90);
+            this.lab_Settable_Volt_Range.Name = "lab_Settable_Volt_Range";
+            this.lab_Settable_Volt_Range.Size = new System.Drawing.Size(141, 20);
+            this.lab_Settable_Volt_Range.TabIndex = 110;
+            this.lab_Settable_Volt_Range.Text = "Settable Voltage Range:";
             // 
-            // lab_Iout_Range
+            // lab_Vout_Range
             // 
-            this.lab_Iout_Range.AutoSize = true;
-            this.lab_Iout_Range.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Iout_Range.Location = new System.Drawing.Point(200, 90);
-            this.lab_Iout_Range.Name = "lab_Iout_Range";
-            this.lab_Iout_Range.Size = new System.Drawing.Size(63, 20);
-            this.lab_Iout_Range.TabIndex = 109;
-            this.lab_Iout_Range.Text = "22.8-26.4";
+            this.lab_Vout_Range.AutoSize = true;
+            this.lab_Vout_Range.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Vout_Range.Location = new System.Drawing.Point(200, 90);
+            this.lab_Vout_Range.Name = "lab_Vout_Range";
+            this.lab_Vout_Range.Size = new System.Drawing.Size(63, 20);
+            this.lab_Vout_Range.TabIndex = 109;
+            this.lab_Vout_Range.Text = "22.8-26.4";
             // 
-            // lab_Set_Curr
+            // lab_Reset_Volt
             // 
-            this.lab_Set_Curr.AutoSize = true;
-            this.lab_Set_Curr.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Set_Curr.Location = new System.Drawing.Point(410, 65);
-            this.lab_Set_Curr.Name = "lab_Set_Curr";
-            this.lab_Set_Curr.Size = new System.Drawing.Size(88, 20);
-            this.lab_Set_Curr.TabIndex = 104;
-            this.lab_Set_Curr.Text = "Reset Voltage:";
+            this.lab_Reset_Volt.AutoSize = true;
+            this.lab_Reset_Volt.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Reset_Volt.Location = new System.Drawing.Point(410, 65);
+            this.lab_Reset_Volt.Name = "lab_Reset_Volt";
+            this.lab_Reset_Volt.Size = new System.Drawing.Size(88, 20);
+            this.lab_Reset_Volt.TabIndex = 104;
+            this.lab_Reset_Volt.Text = "Reset Voltage:";
             // 
-            // lab_Home_mA
+            // lab_VoutRangeVdc
             // 
-            this.lab_Home_mA.AutoSize = true;
-            this.lab_Home_mA.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Home_mA.Location = new System.Drawing.Point(267, 90);
-            this.lab_Home_mA.Name = "lab_Home_mA";
-            this.lab_Home_mA.Size = new System.Drawing.Size(33, 20);
-            this.lab_Home_mA.TabIndex = 112;
-            this.lab_Home_mA.Text = "Vdc";
+            this.lab_VoutRangeVdc.AutoSize = true;
+            this.lab_VoutRangeVdc.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_VoutRangeVdc.Location = new System.Drawing.Point(267, 90);
+            this.lab_VoutRangeVdc.Name = "lab_VoutRangeVdc";
+            this.lab_VoutRangeVdc.Size = new System.Drawing.Size(33, 20);
+            this.lab_VoutRangeVdc.TabIndex = 112;
+            this.lab_VoutRangeVdc.Text = "Vdc";
             // 
             // Vout_set
             // 
@@ -405,15 +405,15 @@ namespace WindowsFormsApplication_AirSet
             this.lab_Fw_Rev.TabIndex = 122;
             this.lab_Fw_Rev.Text = "Firmware Version:";
             // 
-            // lab_FreqReadVdc
+            // lab_FreqReadHz
             // 
-            this.lab_FreqReadVdc.AutoSize = true;
-            this.lab_FreqReadVdc.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_FreqReadVdc.Location = new System.Drawing.Point(236, 115);
-            this.lab_FreqReadVdc.Name = "lab_FreqReadVdc";
-            this.lab_FreqReadVdc.Size = new System.Drawing.Size(25, 20);
-            this.lab_FreqReadVdc.TabIndex = 120;
-            this.lab_FreqReadVdc.Text = "Hz";
+            this.lab_FreqReadHz.AutoSize = true;
+            this.lab_FreqReadHz.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_FreqReadHz.Location = new System.Drawing.Point(236, 115);
+            this.lab_FreqReadHz.Name = "lab_FreqReadHz";
+            this.lab_FreqReadHz.Size = new System.Drawing.Size(25, 20);
+            this.lab_FreqReadHz.TabIndex = 120;
+            this.lab_FreqReadHz.Text = "Hz";
             // 
             // lab_Freq_Read
             // 
@@ -425,15 +425,15 @@ namespace WindowsFormsApplication_AirSet
             this.lab_Freq_Read.TabIndex = 117;
             this.lab_Freq_Read.Text = "4000";
             // 
-            // lab_Watt
+            // lab_FreqRangeHz
             // 
-            this.lab_Watt.AutoSize = true;
-            this.lab_Watt.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Watt.Location = new System.Drawing.Point(267, 140);
-            this.lab_Watt.Name = "lab_Watt";
-            this.lab_Watt.Size = new System.Drawing.Size(25, 20);
-            this.lab_Watt.TabIndex = 121;
-            this.lab_Watt.Text = "Hz";
+            this.lab_FreqRangeHz.AutoSize = true;
+            this.lab_FreqRangeHz.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_FreqRangeHz.Location = new System.Drawing.Point(267, 140);
+            this.lab_FreqRangeHz.Name = "lab_FreqRangeHz";
+            this.lab_FreqRangeHz.Size = new System.Drawing.Size(25, 20);
+            this.lab_FreqRangeHz.TabIndex = 121;
+            this.lab_FreqRangeHz.Text = "Hz";
             // 
             // lab_Freq_Range
             // 
@@ -445,25 +445,25 @@ namespace WindowsFormsApplication_AirSet
             this.lab_Freq_Range.TabIndex = 119;
             this.lab_Freq_Range.Text = "300-10000";
             // 
-            // lab_Op_Pwr
+            // lab_Op_Freq_Range
             // 
-            this.lab_Op_Pwr.AutoSize = true;
-            this.lab_Op_Pwr.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Op_Pwr.Location = new System.Drawing.Point(50, 140);
-            this.lab_Op_Pwr.Name = "lab_Op_Pwr";
-            this.lab_Op_Pwr.Size = new System.Drawing.Size(151, 20);
-            this.lab_Op_Pwr.TabIndex = 118;
-            this.lab_Op_Pwr.Text = "Output Frequency Range:";
+            this.lab_Op_Freq_Range.AutoSize = true;
+            this.lab_Op_Freq_Range.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Op_Freq_Range.Location = new System.Drawing.Point(50, 140);
+            this.lab_Op_Freq_Range.Name = "lab_Op_Freq_Range";
+            this.lab_Op_Freq_Range.Size = new System.Drawing.Size(151, 20);
+            this.lab_Op_Freq_Range.TabIndex = 118;
+            this.lab_Op_Freq_Range.Text = "Output Frequency Range:";
             // 
-            // lab_Op_Volt
+            // lab_Op_Freq_Set
             // 
-            this.lab_Op_Volt.AutoSize = true;
-            this.lab_Op_Volt.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lab_Op_Volt.Location = new System.Drawing.Point(50, 115);
-            this.lab_Op_Volt.Name = "lab_Op_Volt";
-            this.lab_Op_Volt.Size = new System.Drawing.Size(132, 20);
-            this.lab_Op_Volt.TabIndex = 115;
-            this.lab_Op_Volt.Text = "Output Frequency Set:";
+            this.lab_Op_Freq_Set.AutoSize = true;
+            this.lab_Op_Freq_Set.Font = new System.Drawing.Font("Arial Narrow", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lab_Op_Freq_Set.Location = new System.Drawing.Point(50, 115);
+            this.lab_Op_Freq_Set.Name = "lab_Op_Freq_Set";
+            this.lab_Op_Freq_Set.Size = new System.Drawing.Size(132, 20);
+            this.lab_Op_Freq_Set.TabIndex = 115;
+            this.lab_Op_Freq_Set.Text = "Output Frequency Set:";
             // 
             // lab_Model_Name
             // 
@@ -929,25 +929,25 @@ namespace WindowsFormsApplication_AirSet
             this.Controls.Add(this.rTS_OTP);
             this.Controls.Add(this.rTS_CLO);
             this.Controls.Add(this.rBt_Dim_TMR);
-            this.Controls.Add(this.lab_Frm_Home_IOUT_mA);
+            this.Controls.Add(this.lab_VoutReadVdc);
             this.Controls.Add(this.lab_Dim_Mode);
-            this.Controls.Add(this.lab_Iout_Read);
-            this.Controls.Add(this.lab_Op_Current);
+            this.Controls.Add(this.lab_Vout_Read);
+            this.Controls.Add(this.lab_Op_Volt_Set);
             this.Controls.Add(this.lab_OTP_En);
             this.Controls.Add(this.lab_CLO_En);
-            this.Controls.Add(this.lab_Curr_Range);
-            this.Controls.Add(this.lab_Iout_Range);
-            this.Controls.Add(this.lab_Set_Curr);
-            this.Controls.Add(this.lab_Home_mA);
+            this.Controls.Add(this.lab_Settable_Volt_Range);
+            this.Controls.Add(this.lab_Vout_Range);
+            this.Controls.Add(this.lab_Reset_Volt);
+            this.Controls.Add(this.lab_VoutRangeVdc);
             this.Controls.Add(this.Vout_set);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.lab_Fw_Rev);
-            this.Controls.Add(this.lab_FreqReadVdc);
+            this.Controls.Add(this.lab_FreqReadHz);
             this.Controls.Add(this.lab_Freq_Read);
-            this.Controls.Add(this.lab_Watt);
+            this.Controls.Add(this.lab_FreqRangeHz);
             this.Controls.Add(this.lab_Freq_Range);
-            this.Controls.Add(this.lab_Op_Pwr);
-            this.Controls.Add(this.lab_Op_Volt);
+            this.Controls.Add(this.lab_Op_Freq_Range);
+            this.Controls.Add(this.lab_Op_Freq_Set);
             this.Controls.Add(this.lab_Model_Name);
             this.Controls.Add(this.drv_name);
             this.DoubleBuffered = true;
@@ -983,25 +983,25 @@ namespace WindowsFormsApplication_AirSet
         private Telerik.WinControls.UI.RadToggleSwitch rTS_OTP;
         private Telerik.WinControls.UI.RadToggleSwitch rTS_CLO;
         private System.Windows.Forms.RadioButton rBt_Dim_TMR;
-        private System.Windows.Forms.Label lab_Frm_Home_IOUT_mA;
+        private System.Windows.Forms.Label lab_VoutReadVdc;
         private System.Windows.Forms.Label lab_Dim_Mode;
-        private System.Windows.Forms.Label lab_Iout_Read;
-        private System.Windows.Forms.Label lab_Op_Current;
+        private System.Windows.Forms.Label lab_Vout_Read;
+        private System.Windows.Forms.Label lab_Op_Volt_Set;
         private System.Windows.Forms.Label lab_OTP_En;
         private System.Windows.Forms.Label lab_CLO_En;
-        private System.Windows.Forms.Label lab_Curr_Range;
-        private System.Windows.Forms.Label lab_Iout_Range;
-        private System.Windows.Forms.Label lab_Set_Curr;
-        private System.Windows.Forms.Label lab_Home_mA;
+        private System.Windows.Forms.Label lab_Settable_Volt_Range;
+        private System.Windows.Forms.Label lab_Vout_Range;
+        private System.Windows.Forms.Label lab_Reset_Volt;
+        private System.Windows.Forms.Label lab_VoutRangeVdc;
         private System.Windows.Forms.NumericUpDown Vout_set;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lab_Fw_Rev;
-        private System.Windows.Forms.Label lab_FreqReadVdc;
+        private System.Windows.Forms.Label lab_FreqReadHz;
         private System.Windows.Forms.Label lab_Freq_Read;
-        private System.Windows.Forms.Label lab_Watt;
+        private System.Windows.Forms.Label lab_FreqRangeHz;
         private System.Windows.Forms.Label lab_Freq_Range;
-        private System.Windows.Forms.Label lab_Op_Pwr;
-        private System.Windows.Forms.Label lab_Op_Volt;
+        private System.Windows.Forms.Label lab_Op_Freq_Range;
+        private System.Windows.Forms.Label lab_Op_Freq_Set;
         private System.Windows.Forms.Label lab_Model_Name;
         private System.Windows.Forms.Label drv_name;
         private System.Windows.Forms.Label label2;

@@ -117,8 +117,7 @@ namespace WindowsFormsApplication_AirSet
             return CV_Mode;
         }
         /// <summary>
-        /// An inverted range collapses to a single value, for example (13, 12) becomes 13–13. The
-        /// range label lab_Iout_Range shows volts despite its name.
+        /// An inverted range collapses to a single value, for example (13, 12) becomes 13–13.
         /// </summary>
         public void SetVoutRang(decimal vout_min, decimal vout_max)
         {
@@ -129,14 +128,14 @@ namespace WindowsFormsApplication_AirSet
             // Reset Vo set;
             Vout_set.Maximum = vout_max;
             Vout_set.Minimum = vout_min;
-            lab_Iout_Range.Text = Vout_set.Minimum.ToString() + " - " + Vout_set.Maximum.ToString();
-            lab_Iout_Range.Visible = true;
+            lab_Vout_Range.Text = Vout_set.Minimum.ToString() + " - " + Vout_set.Maximum.ToString();
+            lab_Vout_Range.Visible = true;
             // The range label sizes itself to its text, so the unit label is moved to start at its
             // right edge and a longer range string does not overlap it.
-            Point P = lab_Iout_Range.Location;
-            P.X = P.X + lab_Iout_Range.Size.Width;
-            lab_Home_mA.Location = P;
-            lab_Home_mA.Visible = true;
+            Point P = lab_Vout_Range.Location;
+            P.X = P.X + lab_Vout_Range.Size.Width;
+            lab_VoutRangeVdc.Location = P;
+            lab_VoutRangeVdc.Visible = true;
         }
         /// <summary>
         /// Reads Maximum, Minimum and Value together. If reading fails, it falls back to the limits
@@ -548,14 +547,14 @@ namespace WindowsFormsApplication_AirSet
         {
             // The "0.#" format keeps at most one decimal and drops a trailing zero, so 24.0 shows
             // as "24" and 24.35 shows as "24.4".
-            lab_Iout_Read.Text = vout_read.ToString("0.#");
-            lab_Iout_Read.Visible = true;
+            lab_Vout_Read.Text = vout_read.ToString("0.#");
+            lab_Vout_Read.Visible = true;
             // The unit label is placed after the reading label's auto-sized width, so the unit
             // follows the number whatever its length.
-            Point P = lab_Iout_Read.Location;
-            P.X = P.X + lab_Iout_Read.Size.Width;
-            lab_Frm_Home_IOUT_mA.Location = P;
-            lab_Frm_Home_IOUT_mA.Visible = true;
+            Point P = lab_Vout_Read.Location;
+            P.X = P.X + lab_Vout_Read.Size.Width;
+            lab_VoutReadVdc.Location = P;
+            lab_VoutReadVdc.Visible = true;
         }
         public void SetFreqRead(decimal vout_read)
         {
@@ -565,8 +564,8 @@ namespace WindowsFormsApplication_AirSet
             lab_Freq_Read.Visible = true;
             Point P = lab_Freq_Read.Location;
             P.X = P.X + lab_Freq_Read.Size.Width;
-            lab_FreqReadVdc.Location = P;
-            lab_FreqReadVdc.Visible = true;
+            lab_FreqReadHz.Location = P;
+            lab_FreqReadHz.Visible = true;
         }
         public void SetFadeInRead(decimal val)
         {

@@ -58,7 +58,7 @@ namespace WindowsFormsApplication_AirSet.Tests
             var vout = Find<NumericUpDown>("Vout_set");
             Assert.Equal(22.8m, vout.Minimum);
             Assert.Equal(26.4m, vout.Maximum);
-            Assert.Equal("22.8 - 26.4", Text("lab_Iout_Range"));
+            Assert.Equal("22.8 - 26.4", Text("lab_Vout_Range"));
         }
 
         [Fact]
@@ -68,10 +68,10 @@ namespace WindowsFormsApplication_AirSet.Tests
             var vout = Find<NumericUpDown>("Vout_set");
             Assert.Equal(10m, vout.Minimum);
             Assert.Equal(20.5m, vout.Maximum);
-            var range = Find<Label>("lab_Iout_Range");
+            var range = Find<Label>("lab_Vout_Range");
             Assert.Equal("10 - 20.5", range.Text);
-            Assert.Equal(range.Right, Find<Label>("lab_Home_mA").Left);
-            Assert.True(range.Visible && Shown("lab_Home_mA"));
+            Assert.Equal(range.Right, Find<Label>("lab_VoutRangeVdc").Left);
+            Assert.True(range.Visible && Shown("lab_VoutRangeVdc"));
         }
 
         [Fact]
@@ -175,14 +175,14 @@ namespace WindowsFormsApplication_AirSet.Tests
         public void SetReadCallsShowTheReadings()
         {
             form.SetVoutRead(24.35m);
-            var vout = Find<Label>("lab_Iout_Read");
+            var vout = Find<Label>("lab_Vout_Read");
             Assert.Equal("24.4", vout.Text);
-            Assert.Equal(vout.Right, Find<Label>("lab_Frm_Home_IOUT_mA").Left);
+            Assert.Equal(vout.Right, Find<Label>("lab_VoutReadVdc").Left);
 
             form.SetFreqRead(1000.04m);
             var freq = Find<Label>("lab_Freq_Read");
             Assert.Equal("1000", freq.Text);
-            Assert.Equal(freq.Right, Find<Label>("lab_FreqReadVdc").Left);
+            Assert.Equal(freq.Right, Find<Label>("lab_FreqReadHz").Left);
 
             form.SetFadeInRead(3);
             Assert.Equal("3", Text("lab_Fade_In_Read"));
@@ -229,16 +229,16 @@ namespace WindowsFormsApplication_AirSet.Tests
         {
             form.SetDrvModel("V012-V048");
             Assert.Equal(48, form.GetVoMode());
-            Assert.Equal("45.6 - 52.8", Text("lab_Iout_Range"));
+            Assert.Equal("45.6 - 52.8", Text("lab_Vout_Range"));
 
             form.SetDrvModel("V024");
             form.SetDrvModel("NO-CLASS");
             Assert.Equal(24, form.GetVoMode());
-            Assert.Equal("22.8 - 26.4", Text("lab_Iout_Range"));
+            Assert.Equal("22.8 - 26.4", Text("lab_Vout_Range"));
 
             form.SetDrvModel(null);
             Assert.Equal(12, form.GetVoMode());
-            Assert.Equal("11.4 - 13.2", Text("lab_Iout_Range"));
+            Assert.Equal("11.4 - 13.2", Text("lab_Vout_Range"));
         }
 
         [Fact]
@@ -248,7 +248,7 @@ namespace WindowsFormsApplication_AirSet.Tests
             var vout = Find<NumericUpDown>("Vout_set");
             Assert.Equal(13m, vout.Minimum);
             Assert.Equal(13m, vout.Maximum);
-            Assert.Equal("13 - 13", Text("lab_Iout_Range"));
+            Assert.Equal("13 - 13", Text("lab_Vout_Range"));
         }
 
         [Fact]
