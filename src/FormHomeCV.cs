@@ -556,11 +556,11 @@ namespace WindowsFormsApplication_AirSet
             lab_VoutReadVdc.Location = P;
             lab_VoutReadVdc.Visible = true;
         }
-        public void SetFreqRead(decimal vout_read)
+        public void SetFreqRead(decimal freq_read)
         {
             // The frequency reading uses the same one-decimal format and the same unit-label
             // placement as SetVoutRead.
-            lab_Freq_Read.Text = vout_read.ToString("0.#");
+            lab_Freq_Read.Text = freq_read.ToString("0.#");
             lab_Freq_Read.Visible = true;
             Point P = lab_Freq_Read.Location;
             P.X = P.X + lab_Freq_Read.Size.Width;
